@@ -1,0 +1,4 @@
+namespace Solredex.CC.Protocol {
+    public sealed class StaticConst {
+    }
+}
